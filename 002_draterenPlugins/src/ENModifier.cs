@@ -841,7 +841,7 @@ namespace drateren.Plugins {
 			if (version == null) {
 				// When the element is missing, it is added and saved with 1.01, matching the
 				// default checked rdb101.
-				root.Add(new XElement("Version", "1.01"));
+				root.Add(version = new XElement("Version", "1.01"));
 				this.root.Save(cfgPath);
 			} else {
 				var ver = version.Value;
