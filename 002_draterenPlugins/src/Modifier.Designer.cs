@@ -953,7 +953,7 @@ namespace drateren.Plugins {
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(120, 21);
             this.txtName.TabIndex = 145;
-            this.txtName.Tag = "1806B44";
+            this.txtName.Tag = "1806B4C";
             this.txtName.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label27
@@ -2609,7 +2609,7 @@ namespace drateren.Plugins {
             this.Controls.Add(this.btnLoad);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Name = "Modifier";
-            this.Tag = "0x1806b44";
+            this.Tag = "0x1806b4c";
             this.Text = "Modifier";
             this.Load += new System.EventHandler(this.Modifier_Load);
             ((System.ComponentModel.ISupportInitialize)(this.num短传速度)).EndInit();
