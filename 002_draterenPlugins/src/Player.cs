@@ -5,8 +5,6 @@
  * position and skill steps in that fixed order. Every property is a plain auto-property with no
  * range checks, so the class itself accepts any int rating and any mix of flags.
  */
-using MO.Library;
-using MO.Library.Process;
 
 namespace drateren.Plugins
 {
