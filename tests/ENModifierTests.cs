@@ -55,9 +55,11 @@ namespace drateren.Tests
             }
 
             WriteRecord();
+            Write(0x0B, 70);
             Click(window, "btnLoad");
             Assert.Equal("Game loaded.", status.Text);
             Assert.Equal(90, Find<NumericUpDown>(window, "nAttack").Value);
+            Assert.Equal(70, Find<NumericUpDown>(window, "num短传速度").Value);
             Assert.Equal("MESSI", Find<MaskedTextBox>(window, "txtDspName").Text);
             Assert.Equal("German", Find<ComboBox>(window, "cmbNation").Text);
 
@@ -67,6 +69,7 @@ namespace drateren.Tests
             Click(window, "btnWrite");
             Assert.StartsWith("Written. - ", status.Text);
             Assert.Equal(0x80 | 95, Read(0x00));
+            Assert.Equal(0xE000 | 85 << 5 | 0x1F, Read(-8, 2));
             Assert.Equal("Kaka", ReadName(0));
             Assert.Equal(0x20 | 1 << 1 | 1, Read(0x28));
         }

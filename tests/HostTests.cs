@@ -28,5 +28,22 @@ namespace drateren.Tests
             Assert.Empty(parent.Status.Items);
             Assert.Empty(parent.PluginList);
         }
+
+        private class Bare : Plugin
+        {
+        }
+
+        [Fact]
+        public void APluginWithoutItsOwnIDCanBeRemovedByIt()
+        {
+            using (var host = new MainForm())
+            {
+                IParentOperator parent = host;
+                var plugin = new Bare();
+                parent.PluginList.Add(plugin.ID, plugin);
+                parent.RemovePlugin(plugin.ID);
+                Assert.DoesNotContain(plugin, parent.PluginList.Values);
+            }
+        }
     }
 }

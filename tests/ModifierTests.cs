@@ -96,6 +96,11 @@ namespace drateren.Tests
             Assert.Equal(5, Index("cmbScore"));
             Assert.True(Checked("ckbS14") && Checked("ckbGK") && Checked("ckbCF") && Checked("checkBox11"));
             Assert.False(Checked("ckbS22") || Checked("ckbSW") || Checked("checkBox10"));
+
+            Write(0x0B, 70);         // short pass speed 70 of a player who is no CF
+            Click(host, "btnLoad");
+            Assert.Equal(70, Number("num短传速度").Value);
+            Assert.False(Checked("ckbCF"));
         }
 
         [Fact]
@@ -140,7 +145,7 @@ namespace drateren.Tests
             Assert.Equal(0x80 | 75, Read(0x01));
             Assert.Equal(60 + 128, Read(0x0B));
             Assert.Equal(40, Read(0x17));
-            Assert.Equal(200 << 5, Read(-8, 2));
+            Assert.Equal(0xE000 | 200 << 5 | 0x1F, Read(-8, 2));
             Assert.Equal(0x80 | 25, Read(-6));
             Assert.Equal(45, Read(-10, 2));
             Assert.Equal(0x2B, Read(0x1B));

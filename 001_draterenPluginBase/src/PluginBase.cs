@@ -9,14 +9,15 @@ namespace drateren.PluginBase
         protected TabPage Container;
         protected StatusStrip Status;
         protected IParentOperator ParentOperator;
+        private readonly Guid id = Guid.NewGuid();
         [System.ComponentModel.DisplayName("插件编号")]
         [System.ComponentModel.Description("插件的唯一编号，可以被其他插件作为依赖凭证。")]
         public virtual Guid ID
         {
-            // Each read returns a different Guid unless a subclass overrides it.
+            // Made once per instance, so every read returns the same Guid unless a subclass overrides it.
             get
             {
-                return Guid.NewGuid();
+                return id;
             }
         }
         [System.ComponentModel.Description("插件编写者。")]

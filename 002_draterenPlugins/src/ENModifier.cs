@@ -86,7 +86,7 @@ namespace drateren.Plugins {
 				// six bytes before baseAddr. numAll ("FFFFFFF8") and cmbNation ("FFFFFFF6") also
 				// sit below the base in the same way.
 				val = baseAddr + Convert.ToInt32(num.Tag.ToString(), 16);
-                val = MemoryOperator.ReadMemoryValue(val, GameName, 1) + 256;
+                val = (MemoryOperator.ReadMemoryValue(val, GameName, 1) + 256) % 256;
 				try {
 				    switch (num.Name) {
 							case "num短传速度":
@@ -146,7 +146,7 @@ namespace drateren.Plugins {
 			List<byte> bytes = new List<byte>(10);
 			int len = 0;
 			do {
-				val = MemoryOperator.ReadMemoryValue(addr, GameName, 1) + 256;
+				val = (MemoryOperator.ReadMemoryValue(addr, GameName, 1) + 256) % 256;
 				bytes.Add((byte)val);
 				addr += 1;
 				len += 1;
@@ -224,11 +224,11 @@ namespace drateren.Plugins {
 				}
 				MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
 			}
-			// Shifts the value back into place in the 16-bit word. For example, 200 becomes 200 <<
-			// 5 = 6400 (0x1900).
+			// Shifts the value back into place in the 16-bit word and keeps the word's other bits.
+			// For example, 200 becomes 200 << 5 = 6400 (0x1900).
 			val = (int)numAll.Value << 5;
 			addr = baseAddr + Convert.ToInt32(numAll.Tag.ToString(), 16);
-			MemoryOperator.WriteMemoryValue(addr, GameName, val, 2);
+			MemoryOperator.WriteMemoryValue(addr, GameName, val | MemoryOperator.ReadMemoryValue(addr, GameName, 2) & 0xE01F, 2);
 			WriteComboBox();
 			var tBytes = Encoding.UTF8.GetBytes(txtName.Text);
 			var nameAddr = GetNameBaseAddress();
@@ -248,7 +248,7 @@ namespace drateren.Plugins {
 		void ReadDpItems(ref ComboBox dp, int bit, bool readOrWrite) {
 			int addr = baseAddr + Convert.ToInt32(dp.Tag.ToString(), 16);
 			if (readOrWrite) {
-				int val = (MemoryOperator.ReadMemoryValue(addr, GameName, 1) + 256) / bit;
+				int val = (MemoryOperator.ReadMemoryValue(addr, GameName, 1) + 256) % 256 / bit;
 				dp.SelectedIndex = val > 7 ? 0 : val;
 			} else {
 				int val = int.Parse(dp.SelectedItem.ToString()) * bit - 1;

@@ -124,10 +124,10 @@ namespace drateren.Plugins {
                 // negative int, so offsets such as those of numAll and numAge point before
                 // baseAddr.
                 addr = baseAddr + Convert.ToInt32(u.Tag.ToString(), 16);
-                // Adding 256 does not touch bits 0–7, so the 0x7f mask below gives the same seven
-                // bits as the raw read. For the short-pass case, a read of -100 gives 156, which
+                // The byte is taken as 0–255, so the 0x7f mask below gives the same seven bits as
+                // the raw read. For the short-pass case, a read of -100 gives 156, which
                 // maps to 28.
-                int val = MemoryOperator.ReadMemoryValue(addr, GameName) + 256;
+                int val = (MemoryOperator.ReadMemoryValue(addr, GameName) + 256) % 256;
                 try {
                     switch (u.Name) {
                         case "num短传速度":
@@ -186,15 +186,15 @@ namespace drateren.Plugins {
         }
 
         /// <summary>
-        /// Collects the bytes of a string one read at a time. Each stored byte is the low eight
-        /// bits of len, and the loop ends when len is 0 or 30 bytes have been collected.
+        /// Collects the bytes of a string one read at a time. len is the byte read as 0–255, and
+        /// the loop ends when len is 0 or 30 bytes have been collected.
         /// </summary>
         private List<byte> GetName(int addr) {
                         var len = 0;
             var result = new List<byte>(10);
             var count = 0;
             do {
-                len = MemoryOperator.ReadMemoryValue(addr, GameName) + 256;
+                len = (MemoryOperator.ReadMemoryValue(addr, GameName) + 256) % 256;
                 result.Add((byte) len);
                 addr++;
                 count++;
@@ -286,10 +286,10 @@ namespace drateren.Plugins {
                 MemoryOperator.WriteMemoryValue(addr, GameName, val);
             }
             // Shifting left by 5 puts the rating back in bits 5–12; bits 0–4 and 13–15 of the two
-            // bytes are written as zero. For example, 85 becomes 0x0AA0.
+            // bytes are kept from memory. For example, 85 becomes 0x0AA0 over a word of 0.
             val = (int) numAll.Value << 5;
             addr = baseAddr + Convert.ToInt32(numAll.Tag.ToString(), 16);
-            MemoryOperator.WriteMemoryValue(addr, GameName, val, 2);
+            MemoryOperator.WriteMemoryValue(addr, GameName, val | MemoryOperator.ReadMemoryValue(addr, GameName, 2) & 0xE01F, 2);
             WriteComboBox();
             var bytes = Encoding.UTF8.GetBytes(txtName.Text);
             int nameAddr = GetNameBaseAddress();
@@ -311,7 +311,7 @@ namespace drateren.Plugins {
         private void ReadDpItems(ref ComboBox dp, int bit, bool readOrWrite) {
                         var addr = baseAddr + Convert.ToInt32(dp.Tag.ToString(), 16);
             if (readOrWrite) {
-                var index = (MemoryOperator.ReadMemoryValue(addr, GameName) + 256)/bit;
+                var index = (MemoryOperator.ReadMemoryValue(addr, GameName) + 256) % 256/bit;
                 dp.SelectedIndex = index > 7 ? 0 : index;
             }
             else {
