@@ -193,8 +193,8 @@ namespace drateren.Plugins {
 		/// Uses a four-byte width by default; the one-byte and two-byte fields pass their width
 		/// explicitly.
 		/// </summary>
-		int ReadMemory(int address, int bit = 4) {
-			return MemoryOperator.ReadMemoryValue(address, GameName, bit);
+		int ReadMemory(int address, int size = 4) {
+			return MemoryOperator.ReadMemoryValue(address, GameName, size);
 		}
 
 		/// <summary>
@@ -317,7 +317,7 @@ namespace drateren.Plugins {
 			};
 			连续的复选框(groupCheckBox.ToList(), group);
 			
-			// 读与80值 receives the byte that was read, not an address, and tests its bit 7.
+			// 读与80值 receives the byte that was read and tests its bit 7.
 			ckbS04.Checked = 读与80值(ReadMemory(baseAddr + 0x0c, 1));
 			
 			
@@ -444,8 +444,8 @@ namespace drateren.Plugins {
 			写与80值(baseAddr + 0x1d, ckbS23.Checked);
 		}
 
-		bool 读与80值(int addr) {
-			return (addr & 0x80) == 128;
+		bool 读与80值(int value) {
+			return (value & 0x80) == 128;
 		}
 
 		/// <summary>
@@ -496,13 +496,13 @@ namespace drateren.Plugins {
 		}
 
 		void WritePosition() {
-			int val, baseAddress;
+			int val, addr;
 			foreach (CheckBox ckb in Positions) {
-				baseAddress = baseAddr + Convert.ToInt32(ckb.Tag.ToString(),16);
-				val = ReadMemory(baseAddress, 1) ;
+				addr = baseAddr + Convert.ToInt32(ckb.Tag.ToString(),16);
+				val = ReadMemory(addr, 1) ;
 				// Only bit 7 changes, and the lower seven bits of the byte are kept.
 				val = ckb.Checked ? val | 128 : val & 127;
-				MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
+				MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
 			}
 		}
 
@@ -515,13 +515,13 @@ namespace drateren.Plugins {
 		}
 
 		void WriteExercise() {
-			int baseAddress = baseAddr + Convert.ToInt32(cmbScore.Tag.ToString(), 16);
+			int addr = baseAddr + Convert.ToInt32(cmbScore.Tag.ToString(), 16);
 			// Puts the selected index in the high nibble and keeps the low nibble from memory. For
 			// example, index 9 and memory 0x37 give 0x90 | 0x07 = 0x97.
 			int val = cmbScore.SelectedIndex << 4;
-			int mask = ReadMemory(baseAddress, 1) & 15;
+			int mask = ReadMemory(addr, 1) & 15;
 			val |= mask;
-			MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
+			MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
 		}
 		
 		void LoadHiddenAttr() {
@@ -534,15 +534,15 @@ namespace drateren.Plugins {
 		}
 
 		void WriteHiddenAttr() {
-			int baseAddress = 0;
+			int addr = 0;
 			int val = 0;
 			foreach (CheckBox ckb in gpHiddenAttr.Controls.Cast<CheckBox>()) {
 				if(!ckb.Enabled) continue;
-				baseAddress = baseAddr + Convert.ToInt32(ckb.Tag.ToString(),16);
-				val = ReadMemory(baseAddress, 1) ;
+				addr = baseAddr + Convert.ToInt32(ckb.Tag.ToString(),16);
+				val = ReadMemory(addr, 1) ;
 				if (ckb.Checked) val |= 128;
 				else val &= 127;
-				MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
+				MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
 			}
 		}
 
@@ -566,26 +566,26 @@ namespace drateren.Plugins {
 		}
 
 		void WriteComboBox() {
-			int baseAddress = baseAddr + Convert.ToInt32(dp脚精度.Tag.ToString(), 16);
+			int addr = baseAddr + Convert.ToInt32(dp脚精度.Tag.ToString(), 16);
 			// This write replaces the whole byte 0x1B with at most six bits, so it must come
 			// before the dp边路 write further down. That write reads the same byte back and merges
 			// its own top two bits.
 			int val = dp状态.SelectedIndex | dp脚精度.SelectedIndex << 3;
-			MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
-			baseAddress = baseAddr + Convert.ToInt32(dp脚频率.Tag.ToString(), 16);
+			MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
+			addr = baseAddr + Convert.ToInt32(dp脚频率.Tag.ToString(), 16);
 			// Byte 0x1A is rebuilt entirely from the two combo boxes, shifted so that the bits
 			// line up with LoadComboBox.
 			val = (dp脚频率.SelectedIndex | dp受伤.SelectedIndex << 3) << 3;
-			MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
-			baseAddress = baseAddr + Convert.ToInt32(dp攻防意识.Tag.ToString(), 16);
+			MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
+			addr = baseAddr + Convert.ToInt32(dp攻防意识.Tag.ToString(), 16);
 			val = dp攻防意识.SelectedIndex << 1;
 			// The mask 0xf1 clears bits 1–3 only, and the rest of the byte is kept.
-			val = ReadMemory(baseAddress, 1) & 0xf1 | val;
-			MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
-			baseAddress = baseAddr + Convert.ToInt32(dp边路.Tag.ToString(), 16);
+			val = ReadMemory(addr, 1) & 0xf1 | val;
+			MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
+			addr = baseAddr + Convert.ToInt32(dp边路.Tag.ToString(), 16);
 			val = dp边路.SelectedIndex << 6;
-			val = ReadMemory(baseAddress, 1) & 0x3f | val;
-			MemoryOperator.WriteMemoryValue(baseAddress, GameName, val, 1);
+			val = ReadMemory(addr, 1) & 0x3f | val;
+			MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
 		}
 
 		void LoadNation() {

@@ -186,19 +186,19 @@ namespace drateren.Plugins {
         }
 
         /// <summary>
-        /// Collects the bytes of a string one read at a time. len is the byte read as 0–255, and
-        /// the loop ends when len is 0 or 30 bytes have been collected.
+        /// Collects the bytes of a string one read at a time. val is the byte read as 0–255, and
+        /// the loop ends when val is 0 or 30 bytes have been collected.
         /// </summary>
         private List<byte> GetName(int addr) {
-                        var len = 0;
+                        var val = 0;
             var result = new List<byte>(10);
             var count = 0;
             do {
-                len = (MemoryOperator.ReadMemoryValue(addr, GameName) + 256) % 256;
-                result.Add((byte) len);
+                val = (MemoryOperator.ReadMemoryValue(addr, GameName) + 256) % 256;
+                result.Add((byte) val);
                 addr++;
                 count++;
-            } while (len != 0 && count < 30);
+            } while (val != 0 && count < 30);
             return result;
         }
 
@@ -252,8 +252,8 @@ namespace drateren.Plugins {
         /// Defaults to a four-byte read so pointer chains read whole addresses; field readers pass
         /// 1 or 2.
         /// </summary>
-        private int ReadMemory(int address, int bit = 4) {
-            return MemoryOperator.ReadMemoryValue(address, GameName, bit);
+        private int ReadMemory(int address, int size = 4) {
+            return MemoryOperator.ReadMemoryValue(address, GameName, size);
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace drateren.Plugins {
             val += ckbS15.Checked ? 0xf : 0x7;
             MemoryOperator.WriteMemoryValue(baseAddr + 35, GameName, val);
             //36
-            int p = 0, addr = 0;
+            int p = 0;
             // The bitmask writer replaces the whole byte, so bits above the list length are
             // written as zero; for the two-item lists at 39 and 34 only bits 0–1 can be set.
             连续的复选框写入(new List<CheckBox> {
@@ -431,12 +431,12 @@ namespace drateren.Plugins {
             //8
             写与80值(baseAddr + 31, ckbS17.Checked);
             //9 同时写16，18
-            addr = ReadMemory(baseAddr + 33, 1);
+            p = ReadMemory(baseAddr + 33, 1);
             // Byte 33 is handled the same way: S16 in bit 2 and S18 in bit 7, with all other bits
             // kept.
-            addr = ckbS16.Checked ? addr | 0x4 : addr & 0xfb;
-            addr = ckbS18.Checked ? addr | 0x80 : addr & 0x7f;
-            MemoryOperator.WriteMemoryValue(baseAddr + 33, GameName, addr);
+            p = ckbS16.Checked ? p | 0x4 : p & 0xfb;
+            p = ckbS18.Checked ? p | 0x80 : p & 0x7f;
+            MemoryOperator.WriteMemoryValue(baseAddr + 33, GameName, p);
             //10 同时写19，20
             连续的复选框写入(new List<CheckBox> {ckbS19, ckbS20}, baseAddr + 34);
             //11
@@ -444,11 +444,10 @@ namespace drateren.Plugins {
         }
 
         /// <summary>
-        /// The argument is the byte value the caller read, not an address; the result is true when
-        /// bit 7 is set.
+        /// The argument is the byte value the caller read; the result is true when bit 7 is set.
         /// </summary>
-        private bool 读与80值(int addr) {
-                        return (addr & 0x80) == 0x80;
+        private bool 读与80值(int value) {
+                        return (value & 0x80) == 0x80;
         }
 
         /// <summary>
