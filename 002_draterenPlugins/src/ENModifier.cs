@@ -103,30 +103,28 @@ namespace drateren.Plugins {
 						    // The total lives in a 16-bit word, shifted left by five bits. For
 						    // example, a word of 0x1FE0 becomes 0x1FE0 >> 5 = 0xFF = 255, which is
 						    // the control's maximum.
-						    var rst = (ushort)((ushort)((ushort)val >> 5) & 255);
-						    num.Value = rst;
+						    num.Value = val >> 5 & 255;
 						    break;
 						default:
 							// Bit 7 of each attribute byte is masked off here and kept on write,
 							// so the control shows only the low seven bits, clamped to its Maximum
 							// of 127.
 							val = val & 127;
-							num.Value = (decimal)val > num.Maximum ? num.Maximum : val;
+							num.Value = val > num.Maximum ? num.Maximum : val;
 							break;
 				    }
 				} catch (ArgumentOutOfRangeException) {
 					// Setting a value outside the control's range throws, and such a value falls
 					// back to 99.
-					num.Value = new decimal(99);
+					num.Value = 99;
 				}
 			}
 			LoadComboBox();
 			var nameBaseAddr = GetNameBaseAddress();
-			int addr = nameBaseAddr;
 			// The full name is decoded as UTF-8 and the shirt name as ASCII. The shirt name starts
 			// at the name base plus txtDspName's Tag offset.
-			txtName.Text = Encoding.UTF8.GetString(GetName(addr).ToArray());
-			addr = nameBaseAddr + Convert.ToInt32(txtDspName.Tag.ToString(), 16);
+			txtName.Text = Encoding.UTF8.GetString(GetName(nameBaseAddr).ToArray());
+			int addr = nameBaseAddr + Convert.ToInt32(txtDspName.Tag.ToString(), 16);
 			txtDspName.Text = Encoding.ASCII.GetString(GetName(addr).ToArray());
 			LoadNation();
 			LoadSkills();
@@ -150,7 +148,7 @@ namespace drateren.Plugins {
 				bytes.Add((byte)val);
 				addr += 1;
 				len += 1;
-			} while (!(val == 0 || len >= 30));
+			} while (val != 0 && len < 30);
 			return bytes;
 		}
 
@@ -232,8 +230,7 @@ namespace drateren.Plugins {
 			WriteComboBox();
 			var tBytes = Encoding.UTF8.GetBytes(txtName.Text);
 			var nameAddr = GetNameBaseAddress();
-			addr = nameAddr;
-			WriteName(tBytes, addr);
+			WriteName(tBytes, nameAddr);
 			tBytes = Encoding.ASCII.GetBytes(txtDspName.Text);
 			addr = nameAddr + Convert.ToInt32(txtDspName.Tag.ToString(), 16);
 			WriteName(tBytes, addr);
@@ -519,8 +516,7 @@ namespace drateren.Plugins {
 			// Puts the selected index in the high nibble and keeps the low nibble from memory. For
 			// example, index 9 and memory 0x37 give 0x90 | 0x07 = 0x97.
 			int val = cmbScore.SelectedIndex << 4;
-			int mask = ReadMemory(addr, 1) & 15;
-			val |= mask;
+			val |= ReadMemory(addr, 1) & 15;
 			MemoryOperator.WriteMemoryValue(addr, GameName, val, 1);
 		}
 		
@@ -844,8 +840,7 @@ namespace drateren.Plugins {
 				root.Add(version = new XElement("Version", "1.01"));
 				this.root.Save(cfgPath);
 			} else {
-				var ver = version.Value;
-				switch (ver) {
+				switch (version.Value) {
 				    case "1.01":
 				        rdb101.Checked = true;
 				        break;

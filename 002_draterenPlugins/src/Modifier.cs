@@ -118,7 +118,6 @@ namespace drateren.Plugins {
                 return;
             }
             int addr;
-            ushort attributes;
             foreach (NumericUpDown u in Numerics) {
                 // Convert.ToInt32 with base 16 reads an eight-digit tag with the top bit set as a
                 // negative int, so offsets such as those of numAll and numAge point before
@@ -136,11 +135,9 @@ namespace drateren.Plugins {
                             u.Value = val <= 128 ? val : val - 128;
                             break;
                         case "numAll":
-                            addr = baseAddr + Convert.ToInt32(u.Tag.ToString(), 16);
                             // numAll is a two-byte field whose rating sits in bits 5–12. For
                             // example, a read of 0x0AA0 shifted right by 5 and masked gives 85.
-                            attributes = (ushort) ((ushort) MemoryOperator.ReadMemoryValue(addr, GameName, 2) >> 5 & 0xff);
-                            u.Value = attributes;
+                            u.Value = MemoryOperator.ReadMemoryValue(addr, GameName, 2) >> 5 & 0xff;
                             break;
                         default:
                             // Bit 7 is a separate flag that shares the byte, so only the low seven
@@ -162,10 +159,9 @@ namespace drateren.Plugins {
             LoadComboBox();
             //姓名
             int nameAddr = GetNameBaseAddress();
-            addr = nameAddr;
             // The full name is decoded as UTF-8 and the shirt name at nameAddr plus the txtDspName
             // offset as ASCII; WriteName uses the same encodings in btnWrite_Click.
-            txtName.Text = Encoding.UTF8.GetString(GetName(addr).ToArray());
+            txtName.Text = Encoding.UTF8.GetString(GetName(nameAddr).ToArray());
             //简写名
             addr = nameAddr + Convert.ToInt32(txtDspName.Tag.ToString(), 16);
             txtDspName.Text = Encoding.ASCII.GetString(GetName(addr).ToArray());
@@ -293,8 +289,7 @@ namespace drateren.Plugins {
             WriteComboBox();
             var bytes = Encoding.UTF8.GetBytes(txtName.Text);
             int nameAddr = GetNameBaseAddress();
-            addr = nameAddr;
-            WriteName(bytes, addr);
+            WriteName(bytes, nameAddr);
             bytes = Encoding.ASCII.GetBytes(txtDspName.Text);
             addr = nameAddr + Convert.ToInt32(txtDspName.Tag.ToString(), 16);
             WriteName(bytes, addr);
@@ -528,8 +523,7 @@ namespace drateren.Plugins {
                         int addr = baseAddr + Convert.ToInt32(cmbScore.Tag.ToString(), 16);
             // For example, index 5 with a current low nibble of 0x3 is written as 0x53.
             int p = cmbScore.SelectedIndex << 4;
-            int p2 = ReadMemory(addr, 1) & 0x0f;
-            p |= p2;
+            p |= ReadMemory(addr, 1) & 0x0f;
             MemoryOperator.WriteMemoryValue(addr, GameName, p);
         }
 
@@ -878,8 +872,7 @@ namespace drateren.Plugins {
             else {
                 // version is assigned before the radio buttons are set, because checking one
                 // raises VersionChanged, which writes version.Value and saves.
-                string ver = version.Value;
-                switch (ver) {
+                switch (version.Value) {
                     case "1.01":
                         rdb101.Checked = true;
                         break;
